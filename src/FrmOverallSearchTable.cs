@@ -51,10 +51,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
 		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbType2;
 		/// <summary>
-		/// Despite its name, this is the checkbox labelled to list only products that changed in
-		/// the period.
+		/// Checked to list only the products that changed in the period.
 		/// </summary>
-		private Infoking.Common.Windows.Control.IKCheckBox ckSuspend;
+		private Infoking.Common.Windows.Control.IKCheckBox ckChangedOnly;
 		private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn15;
 		private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn16;
 		private System.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn17;
@@ -151,7 +150,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.EndDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
 			this.StartDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
-			this.ckSuspend = new Infoking.Common.Windows.Control.IKCheckBox();
+			this.ckChangedOnly = new Infoking.Common.Windows.Control.IKCheckBox();
 			this.ikGradualLabel1 = new Infoking.BizPeri.Windows.Control.IKGradualLabel(this.components);
 			this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
 			this.ikLabel7 = new Infoking.Common.Windows.Control.IKLabel();
@@ -479,7 +478,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.pnlLeft.Controls.Add(this.EndDate);
 			this.pnlLeft.Controls.Add(this.lbShortName);
 			this.pnlLeft.Controls.Add(this.StartDate);
-			this.pnlLeft.Controls.Add(this.ckSuspend);
+			this.pnlLeft.Controls.Add(this.ckChangedOnly);
 			this.pnlLeft.Dock = System.Windows.Forms.DockStyle.Left;
 			this.pnlLeft.Font = new System.Drawing.Font("SimSun", 11.25F);
 			this.pnlLeft.Location = new System.Drawing.Point(0, 28);
@@ -599,15 +598,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.StartDate.TabIndex = 2;
 			this.StartDate.Value = new System.DateTime(2005, 11, 9, 15, 27, 41, 281);
 			// 
-			// ckSuspend
+			// ckChangedOnly
 			// 
-			this.ckSuspend.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ckSuspend.Font = new System.Drawing.Font("SimSun", 11.25F);
-			this.ckSuspend.Location = new System.Drawing.Point(8, 370);
-			this.ckSuspend.Name = "ckSuspend";
-			this.ckSuspend.Size = new System.Drawing.Size(156, 36);
-			this.ckSuspend.TabIndex = 1;
-			this.ckSuspend.Text = "仅列出有变动的产品";
+			this.ckChangedOnly.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.ckChangedOnly.Font = new System.Drawing.Font("SimSun", 11.25F);
+			this.ckChangedOnly.Location = new System.Drawing.Point(8, 370);
+			this.ckChangedOnly.Name = "ckChangedOnly";
+			this.ckChangedOnly.Size = new System.Drawing.Size(156, 36);
+			this.ckChangedOnly.TabIndex = 1;
+			this.ckChangedOnly.Text = "仅列出有变动的产品";
 			// 
 			// ikGradualLabel1
 			// 
