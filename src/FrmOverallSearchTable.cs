@@ -222,7 +222,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dgProduct.CaptionFont = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Bold);
 			this.dgProduct.CaptionForeColor = System.Drawing.SystemColors.ActiveCaptionText;
 			this.dgProduct.CaptionText = "";
-			this.dgProduct.CaptionVisiable = false;
+			this.dgProduct.CaptionVisible = false;
 			this.dgProduct.CurrentPage = 1;
 			this.dgProduct.DataSourceCount = 0;
 			this.dgProduct.DataTableStyleName = "";

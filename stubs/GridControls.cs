@@ -77,21 +77,6 @@ namespace Infoking.BizPeri.Windows.Control
 	/// </summary>
 	public class IKExtendGrid : DataGrid
 	{
-		/// <summary>
-		/// The grid's CaptionVisible.
-		/// </summary>
-		public bool CaptionVisiable
-		{
-			get
-			{
-				return CaptionVisible;
-			}
-			set
-			{
-				CaptionVisible = value;
-			}
-		}
-
 		public bool AutoScroll { get; set; }
 		public int CurrentPage { get; set; }
 		public int DataSourceCount { get; set; }
