@@ -242,7 +242,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.dgProduct.EnableQuery = true;
 			this.dgProduct.EnableRefresh = true;
 			this.dgProduct.EnableSort = true;
-			this.dgProduct.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.dgProduct.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			this.dgProduct.Location = new System.Drawing.Point(176, 28);
 			this.dgProduct.Name = "dgProduct";
 			this.dgProduct.ReadOnly = true;
@@ -509,7 +509,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// cbType2
 			// 
 			this.cbType2.AllDisplayNoOnly = true;
-			this.cbType2.Font = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.cbType2.Font = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			this.cbType2.Location = new System.Drawing.Point(8, 234);
 			this.cbType2.Name = "cbType2";
 			this.cbType2.Size = new System.Drawing.Size(156, 21);
@@ -538,7 +538,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// cbType1
 			// 
 			this.cbType1.AllDisplayNoOnly = true;
-			this.cbType1.Font = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.cbType1.Font = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			this.cbType1.Location = new System.Drawing.Point(8, 189);
 			this.cbType1.Name = "cbType1";
 			this.cbType1.Size = new System.Drawing.Size(156, 21);
@@ -613,12 +613,12 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikGradualLabel1.BackColor = System.Drawing.Color.White;
 			this.ikGradualLabel1.Dock = System.Windows.Forms.DockStyle.Top;
 			this.ikGradualLabel1.EndColor = System.Drawing.Color.Empty;
-			this.ikGradualLabel1.Font = new System.Drawing.Font("PMingLiU", 12F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))));
+			this.ikGradualLabel1.Font = new System.Drawing.Font("PMingLiU", 12F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
 			this.ikGradualLabel1.ForeColor = System.Drawing.Color.White;
 			this.ikGradualLabel1.Location = new System.Drawing.Point(0, 0);
 			this.ikGradualLabel1.Name = "ikGradualLabel1";
 			this.ikGradualLabel1.Size = new System.Drawing.Size(740, 28);
-			this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(((System.Byte)(10)), ((System.Byte)(108)), ((System.Byte)(206)));
+			this.ikGradualLabel1.StartColor = System.Drawing.Color.FromArgb(10, 108, 206);
 			this.ikGradualLabel1.TabIndex = 0;
 			this.ikGradualLabel1.Text = "库存异动汇总";
 			this.ikGradualLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -646,7 +646,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// tbProductNo1
 			// 
 			this.tbProductNo1.BackColor = System.Drawing.SystemColors.Control;
-			this.tbProductNo1.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.tbProductNo1.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			this.tbProductNo1.Location = new System.Drawing.Point(8, 92);
 			this.tbProductNo1.Name = "tbProductNo1";
 			this.tbProductNo1.ReadOnly = false;
@@ -656,7 +656,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// tbProductNo2
 			// 
 			this.tbProductNo2.BackColor = System.Drawing.SystemColors.Control;
-			this.tbProductNo2.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.tbProductNo2.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			this.tbProductNo2.Location = new System.Drawing.Point(8, 136);
 			this.tbProductNo2.Name = "tbProductNo2";
 			this.tbProductNo2.ReadOnly = false;
@@ -668,7 +668,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.AutoScaleBaseSize = new System.Drawing.Size(8, 18);
 			this.ClientSize = new System.Drawing.Size(740, 514);
 			this.Controls.Add(this.pnlBottom);
-			this.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "FrmOverallSearchTable";
 			this.Text = "库存异动汇总";
